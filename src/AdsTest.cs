@@ -4,7 +4,7 @@ public class AdsTest
 {
     public static string UnityAdsId;
 
-    public static void InitializAds()
+    public static void InitializeAds()
     {
         // Placeholder game ids: the game's own are not known.
         UnityAdsId = Application.platform == RuntimePlatform.IPhonePlayer ? "0000002" : "0000001";

@@ -7,7 +7,7 @@ public class Loadads : MonoBehaviour
 
     void Awake()
     {
-        AdsTest.InitializAds();
+        AdsTest.InitializeAds();
         
     }
 
